@@ -91,6 +91,16 @@ public class CadreFamily
     public Cadre Cadre { get; set; } = null!;
 }
 
+/// <summary>干部备注（1:N，Cadre.Notes）</summary>
+public class CadreNote
+{
+    public int Id { get; set; }
+    public int CadreId { get; set; }
+    public string? Content { get; set; }     // 备注内容
+
+    public Cadre Cadre { get; set; } = null!;
+}
+
 /// <summary>主要社会关系（1:N 行数不限，对应 tblCadreRelation/tab_guanxi）</summary>
 public class CadreRelation
 {
