@@ -18,7 +18,7 @@ var agenda = new List<MeetingCadre>
 Console.WriteLine($"会议类型：{meeting.MType}，编号：{MeetingType.HasSessionNo(meeting.MType)}");
 Console.WriteLine($"状态：{MeetingStatus.Label(meeting.Status)}，已召开：{MeetingStatus.Held.Contains(meeting.Status)}");
 foreach (var row in agenda.OrderBy(r => r.SortNo))
-    Console.WriteLine($"  议题 {row.IssueNo} 第 {row.SortNo} 名：{row.Cadre.Name}");
+    Console.WriteLine($"  议题 {row.IssueNo} 第 {row.SortNo} 名：{row.Cadre.Name}（{row.Meeting.MType}，{MeetingStatus.Label(row.Meeting.Status)}）");
 
 // 干部档案：简历、家庭成员、备注；JSON 中不含身份证号
 zhang.Resumes.Add(new CadreResume { CadreId = 1, Sort = 1, Period = "2002.07-2010.12", Content = "某县组织部科员" });
